@@ -1,0 +1,9 @@
+namespace adblib.libadb
+{
+    /// <summary>
+    /// Uygulamanın çalıştırılacağı ortam
+    /// </summary>
+    public enum AdbAppLocation
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace adblib.libadb
+{
+    /// <summary>
+    /// Uygulama tipi
+    /// </summary>
+    public enum AdbAppType
+    {
+    }
+}
